@@ -1,0 +1,11 @@
+namespace WCLX
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// AObject stays an untyped Array, as in the source GetComplete.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IwclIrMCSyncClientxEvents_GetCompleteEventHandler([In] int Result, [In] Array AObject);
+}

@@ -1,0 +1,134 @@
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+namespace WCLX
+{
+	/// <summary>
+	/// IwclDevInfoClientx Interface
+	/// </summary>
+	[Guid("C7DC26A5-4E19-4C08-99D3-3886E864D694")]
+	public interface IwclDevInfoClientx
+	{
+		/// <summary>
+		/// Identification
+		/// </summary>
+		[DispId(1)]
+		wclIdentificationx Identification
+		{
+			// Identification is get-only. Edit the returned record's own fields instead of
+			// replacing the record.
+			get;
+		}
+		/// <summary>
+		/// SWVersion
+		/// </summary>
+		[DispId(2)]
+		string SWVersion
+		{
+			// The version, manufacturer and model strings are get-only. Per Get's summary, they
+			// are filled by retrieval after the connection opens.
+			get;
+		}
+		/// <summary>
+		/// HWVersion
+		/// </summary>
+		[DispId(3)]
+		string HWVersion
+		{
+			get;
+		}
+		/// <summary>
+		/// Manufacturer
+		/// </summary>
+		[DispId(4)]
+		string Manufacturer
+		{
+			get;
+		}
+		/// <summary>
+		/// Model
+		/// </summary>
+		[DispId(5)]
+		string Model
+		{
+			get;
+		}
+		/// <summary>
+		/// OEMVersion
+		/// </summary>
+		[DispId(6)]
+		string OEMVersion
+		{
+			// OEMVersion is read like the other strings, so reading it does not start any
+			// retrieval.
+			get;
+		}
+		/// <summary>
+		/// Closes the connection.
+		/// </summary>
+		[DispId(211)]
+		void Close();
+		/// <summary>
+		/// Connects to the device.
+		/// </summary>
+		[DispId(201)]
+		void Open();
+		/// <summary>
+		/// Starts the retrieval device identification information from the remote device.<para>Use this method after Connect method executed and OnConnected event occurs.</para>
+		/// </summary>
+		[DispId(202)]
+		void Get();
+		/// <summary>
+		/// Terminates the current asynchronous operation.
+		/// </summary>
+		[DispId(203)]
+		void Terminate();
+	}//IwclDevInfoClientx
+
+	/// <summary>
+	/// IwclDevInfoClientxEvents Interface
+	/// </summary>
+	[Guid("2B9AC7E8-5B24-41F4-B24E-9BCCA734DC58")]
+	public interface IwclDevInfoClientxEvents_Event
+	{
+	}
+
+	/// <summary>
+	/// The wclDevInfoClientx implements retrieving device information over an IrMC or bluetooth connection.
+	/// </summary>
+	[ComImport]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[Guid("E1120FA4-6903-44FB-84D7-8BF1C4A9377C")]
+	[ComSourceInterfaces("WCLX.IwclDevInfoClientxEvents\0\0")]
+	public class wclDevInfoClientxClass : IwclDevInfoClientx, wclDevInfoClientx, IwclDevInfoClientxEvents_Event
+	{
+		/// <summary>
+		/// Closes the connection.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(211)]
+		public extern virtual void Close();
+		/// <summary>
+		/// Connects to the device.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(201)]
+		public extern virtual void Open();
+		/// <summary>
+		/// Starts the retrieval device identification information from the remote device.<para>Use this method after Connect method executed and OnConnected event occurs.</para>
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(202)]
+		public extern virtual void Get();
+		/// <summary>
+		/// Terminates the current asynchronous operation.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(203)]
+		public extern virtual void Terminate();
+
+	}//wclDevInfoClientxClass
+
+}//namespace

@@ -1,0 +1,66 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+namespace WCLX
+{
+	/// <summary>
+	/// IwclIrDADiscoveryx Interface
+	/// </summary>
+	[Guid("81B1AAE3-F9E9-4073-814B-F1FA4E940DE6")]
+	public interface IwclIrDADiscoveryx
+	{
+		/// <summary>
+		/// ServiceName
+		/// </summary>
+		[DispId(1)]
+		string ServiceName
+		{
+			// ServiceName is read-only. Discovery and Terminate are the only calls that act.
+			get;
+		}
+		/// <summary>
+		/// Starts a DeviceDiscovery.
+		/// </summary>
+		[DispId(201)]
+		void Discovery();
+		/// <summary>
+		/// Terminates the current asynchronous operation.
+		/// </summary>
+		[DispId(202)]
+		void Terminate();
+	}//IwclIrDADiscoveryx
+
+	/// <summary>
+	/// IwclIrDADiscoveryxEvents Interface
+	/// </summary>
+	[Guid("18135D8F-DC67-4C8F-8F23-92A0051A4CB6")]
+	public interface IwclIrDADiscoveryxEvents_Event
+	{
+	}
+
+	/// <summary>
+	/// The wclIrDADiscoveryx creates a list of the available IrMC services.
+	/// </summary>
+	[ComImport]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[Guid("56349348-CC37-4399-85DC-4FB208C0BA87")]
+	[ComSourceInterfaces("WCLX.IwclIrDADiscoveryxEvents\0\0")]
+	public class wclIrDADiscoveryxClass : IwclIrDADiscoveryx, wclIrDADiscoveryx, IwclIrDADiscoveryxEvents_Event
+	{
+		/// <summary>
+		/// Starts a DeviceDiscovery.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(201)]
+		public extern virtual void Discovery();
+		/// <summary>
+		/// Terminates the current asynchronous operation.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(202)]
+		public extern virtual void Terminate();
+
+ 	}//wclIrDADiscoveryxClass
+
+}//namespace

@@ -1,0 +1,82 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+namespace WCLX
+{
+	/// <summary>
+	/// IwclOPPClientx Interface
+	/// </summary>
+	[Guid("08EABB16-32D7-4BD5-8305-11287F7609EA")]
+	public interface IwclOPPClientx
+	{
+		/// <summary>
+		/// Terminates the current asynchronous operation.
+		/// </summary>
+		[DispId(201)]
+		void Terminate();
+		/// <summary>
+		/// Closes connection and releases all resources.
+		/// </summary>
+		[DispId(202)]
+		void Close();
+		/// <summary>
+		/// Starts the process of connection with specified host.
+		/// </summary>
+		[DispId(203)]
+		void Open();
+		/// <summary>
+		/// Sends an object to the remote device.
+		/// </summary>
+		/// <param name="ObjectName"></param>
+		/// <param name="ObjectData"></param>
+		[DispId(215)]
+		void Put([In, MarshalAs(UnmanagedType.BStr)] string ObjectName, [In] ref Array ObjectData);
+	}//IwclOPPClientx
+
+	/// <summary>
+	/// IwclOPPClientxEvents Interface
+	/// </summary>
+	[Guid("1842911F-2A0E-4DB7-B5D9-55F730448742")]
+	public interface IwclOPPClientxEvents_Event
+	{
+	}
+
+	/// <summary>
+	/// The wclOPPClientxClass class implements an OBEX OPP (Object Push Profile) client which can be used to send objects to the remote device.
+	/// </summary>
+	[ComImport]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComSourceInterfaces("WCLX.IwclOPPClientxEvents\0\0")]
+	[Guid("064814CE-63DD-4447-929A-389D9B8816B4")]
+	public class wclOPPClientxClass : IwclOPPClientx, wclOPPClientx, IwclOPPClientxEvents_Event
+	{
+		/// <summary>
+		/// Terminates the current asynchronous operation.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(201)]
+		public extern virtual void Terminate();
+		/// <summary>
+		/// Closes connection and releases all resources.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(202)]
+		public extern virtual void Close();
+		/// <summary>
+		/// Starts the process of connection with specified host.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(203)]
+		public extern virtual void Open();
+		/// <summary>
+		/// Sends an object to the remote device.
+		/// </summary>
+		/// <param name="ObjectName"></param>
+		/// <param name="ObjectData"></param>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(215)]
+		public extern virtual void Put([In, MarshalAs(UnmanagedType.BStr)] string ObjectName, [In] ref Array ObjectData);
+	}//wclOPPClientxClass
+
+}//namespace
