@@ -224,4 +224,13 @@ namespace WCLX {
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IwclAuthenticatorxEvents_CloseEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IwclAuthenticatorxEvents_OpenEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IwclAuthenticatorxEvents_PinRequestEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] WCLX.wclBluetoothDevicex Device, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] WCLX.wclBluetoothRadiox Radio, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string PIN);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IwclAuthenticatorxEvents_CompleteEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] WCLX.wclBluetoothDevicex Device, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] WCLX.wclBluetoothRadiox Radio, [System.Runtime.InteropServices.InAttribute()] int Result);
 }

@@ -3,6 +3,12 @@ namespace WCLX
     using System.Runtime.InteropServices;
     
     
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface wclPhoneAttributesx : IwclPhoneAttributesx
+    {
+    }
+    
     /// <summary>
     /// TypeLibType value 2 marks the coclass as creatable. ComImport means the runtime builds the
     /// object through COM from the Guid, so every member must stay an extern InternalCall with no
@@ -35,6 +41,12 @@ namespace WCLX
         [System.Runtime.InteropServices.DispIdAttribute(204)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Remove([System.Runtime.InteropServices.InAttribute()] wclPhoneTypex PhoneType);
+    }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface wclPhoneRecx : IwclPhoneRecx
+    {
     }
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
@@ -121,6 +133,17 @@ namespace WCLX
         paUnknown = 11,
     }
     
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface wclProximitySenderx : IwclProximitySenderx
+    {
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("F0B157A3-0A7E-44D8-B028-DDD43FF2973D")]
+    public interface IwclProximitySenderxEvents_Event
+    {
+    }
+    
     /// <summary>
     /// The ComSourceInterfaces string lists event interfaces separated by null characters and ends
     /// with a double null. The runtime connects the IwclProximitySenderxEvents_Event events through
@@ -143,6 +166,36 @@ namespace WCLX
         public virtual extern void Stop();
     }
 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("7997A9BB-51CA-4F92-8EF5-EF74FEBBF0A0")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IwclSerialPortMonitorx
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        wclSerialPortsx EnumSerialPorts();
+    }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface wclSerialPortMonitorx : IwclSerialPortMonitorx
+    {
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.GuidAttribute("B795DDF2-F1DA-4976-B978-86A1E16A84B1")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IwclSerialPortMonitorxEvents
+    {
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("AC25F35E-249A-46AC-8595-C80961BC7CE4")]
+    public interface IwclSerialPortMonitorxEvents_Event
+    {
+    }
+    
     /// <summary>
     /// The event source name must match the IwclSerialPortMonitorxEvents interface exactly,
     /// including the namespace and the trailing double null, or event subscription fails at run
@@ -167,12 +220,60 @@ namespace WCLX
         public virtual extern wclSerialPortsx EnumSerialPorts();
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("33413248-EE8E-4029-893A-D641FF587596")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IwclSerialPortsx
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(225)]
+        int Count
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] wclSerialPortx SerialPort);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(202)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Assign_([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] wclSerialPortsx SerialPorts);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Clear();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Delete([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        wclSerialPortx get_SerialPorts([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)] int Index);
+    }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface wclSerialPortsx : IwclSerialPortsx
+    {
+    }
+    
     [System.Runtime.InteropServices.GuidAttribute("A515BE0D-ECAE-4E16-854A-7250BE894F44")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class wclSerialPortsxClass : IwclSerialPortsx, wclSerialPortsx
     {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(225)]
+        public virtual extern int Count
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         /// <summary>
         /// Add returns a four-byte integer, marshaled as I4, that the native collection hands back.
@@ -203,6 +304,27 @@ namespace WCLX
         [System.Runtime.InteropServices.DispIdAttribute(204)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Delete([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern wclSerialPortx get_SerialPorts([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)] int Index);
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("9BC35066-29AA-4A15-A237-64BA675A77C6")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IwclSerialPortx
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Assign_([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] wclSerialPortx SerialPort);
+    }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface wclSerialPortx : IwclSerialPortx
+    {
     }
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
@@ -232,6 +354,22 @@ namespace WCLX
         sb2 = 2,
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("ECD63612-4B82-47DE-8E91-30978278DA9F")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IwclTelecomInfox
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(206)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Clear();
+    }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface wclTelecomInfox : IwclTelecomInfox
+    {
+    }
+    
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.Guid("6272A0AF-0567-4DDB-A015-157CE69CBA07")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -246,6 +384,23 @@ namespace WCLX
         [System.Runtime.InteropServices.DispIdAttribute(206)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Clear();
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("CE7FC81E-3348-455E-B9AE-AB1BCDC92158")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IwclTransportsx
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool Contains([System.Runtime.InteropServices.InAttribute()] wclTransportx Transport);
+    }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface wclTransportsx : IwclTransportsx
+    {
     }
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
@@ -284,6 +439,31 @@ namespace WCLX
         trWiFi = 4,
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("059E5564-A47F-48FD-9F6C-31796109C1A7")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IwclUSBMonitorx
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Close();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(202)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Open();
+    }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface wclUSBMonitorx : IwclUSBMonitorx
+    {
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("555A9953-601C-4368-9B2A-563371B07339")]
+    public interface IwclUSBMonitorxEvents_Event
+    {
+    }
+    
     /// <summary>
     /// USB events reach managed handlers through IwclUSBMonitorxEvents, which is named in the
     /// string below with a double-null terminator.
@@ -309,12 +489,67 @@ namespace WCLX
         public virtual extern void Open();
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("5C07B2D4-7D60-45EE-9B44-CB03C9E57BF3")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IwclvCardsx
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(225)]
+        int Count
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] wclvCardx Card);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(202)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Assign_([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] wclvCardsx Cards);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Clear();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Delete([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(205)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void LoadFromFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(206)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SaveToFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        wclvCardx get_Cards([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)] int Index);
+    }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface wclvCardsx : IwclvCardsx
+    {
+    }
+    
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.Guid("40F9E96F-E7B6-4942-A534-63E80D4366A9")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class wclvCardsxClass : IwclvCardsx, wclvCardsx
     {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(225)]
+        public virtual extern int Count
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -344,6 +579,39 @@ namespace WCLX
         [System.Runtime.InteropServices.DispIdAttribute(206)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SaveToFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern wclvCardx get_Cards([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)] int Index);
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("FEDF28C3-0756-4322-8B2A-E7B18CFFEFDD")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IwclvCardx
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Assign_([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] wclvCardx Card);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(202)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Clear();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void LoadFromFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(205)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SaveToFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+    }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface wclvCardx : IwclvCardx
+    {
     }
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]

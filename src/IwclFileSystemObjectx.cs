@@ -5,13 +5,11 @@ namespace WCLX
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Only Assign_ is declared, so other members of the native object are unreachable through this
-    /// interface.
+    /// COM import attributes of the file system object interface; its members, Assign_ among them,
+    /// stand in wclFileSystemObjectx.cs.
     /// </summary>
-    [ComImport, Guid("F539E1F0-CFB2-4E01-9DEA-5B53BA3FF608"), TypeLibType(0x1040)]
-    public interface IwclFileSystemObjectx
+    [ComImport, TypeLibType(0x1040)]
+    public partial interface IwclFileSystemObjectx
     {
-        [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Assign_([MarshalAs(UnmanagedType.Interface), In] wclFileSystemObjectx AObject);
     }
 }

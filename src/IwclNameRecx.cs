@@ -5,12 +5,11 @@ namespace WCLX
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Only Clear is declared, bound by DispId 0xce.
+    /// COM import attributes of the name record interface; its members stand in wclNameRecx.cs,
+    /// Clear bound by DispId 0xce.
     /// </summary>
-    [ComImport, Guid("97E95881-60C5-41E9-942F-D17704EBB55B"), TypeLibType(0x1040)]
-    public interface IwclNameRecx
+    [ComImport, TypeLibType(0x1040)]
+    public partial interface IwclNameRecx
     {
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xce)]
-        void Clear();
     }
 }

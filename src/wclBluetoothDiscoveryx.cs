@@ -66,6 +66,15 @@ namespace WCLX
 	}//IwclBluetoothDiscoveryx
 
 	/// <summary>
+	/// wclBluetoothDiscoveryx ClassInterface
+	/// </summary>
+	[ComVisible(false), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface wclBluetoothDiscoveryx: IwclBluetoothDiscoveryx
+	{
+
+	}//wclBluetoothDiscoveryx
+
+	/// <summary>
 	/// IwclBluetoothDiscoveryxEvents Interface
 	/// </summary>
 	[Guid("72E1B13C-E2FF-42F1-902E-BD04E9F9B163")]

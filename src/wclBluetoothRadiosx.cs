@@ -76,6 +76,16 @@ namespace WCLX
 	public class wclBluetoothRadiosxClass : IwclBluetoothRadiosx, wclBluetoothRadiosx
 	{
 		/// <summary>
+		/// Returns a number of the items in the list.
+		/// </summary>
+		/// <returns></returns>
+		[DispId(0xE1)]
+		public extern virtual int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
 		/// Adds Bluetooth radio to the list.
 		/// </summary>
 		/// <param name="Radio"></param>
@@ -103,6 +113,14 @@ namespace WCLX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(204)]
 		public extern virtual void Clear();
+		/// <summary>
+		/// Returns Bluetooth radio object of the list.
+		/// </summary>
+		/// <param name="Index"></param>
+		/// <returns></returns>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0)]
+		public extern virtual wclBluetoothRadiox get_Radios([In] int Index);
 
 	}//wclBluetoothRadiosxClass
 }//namespace

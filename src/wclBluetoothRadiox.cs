@@ -90,6 +90,60 @@ namespace WCLX
 	public class wclBluetoothRadioxClass : IwclBluetoothRadiox, wclBluetoothRadiox
 	{
 		/// <summary>
+		/// Returns True if Bluetooth Authentication is enabled for the radio.
+		/// </summary>
+		[DispId(1)]
+		public extern virtual bool Authentication
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Returns class of the radio device.
+		/// </summary>
+		[DispId(2)]
+		public extern virtual int DeviceClass
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Encryption mode for connection.
+		/// </summary>
+		[DispId(3)]
+		public extern virtual bool Encryption
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// RadioAddress
+		/// </summary>
+		[DispId(4)]
+		public extern virtual string RadioAddress
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Friendly name of the radio.
+		/// </summary>
+		[DispId(5)]
+		public extern virtual string RadioName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Versions of the radio firmware, software, and hardware.
+		/// </summary>
+		[DispId(6)]
+		public extern virtual string RadioVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
 		/// Assigns the properties of specified Bluetooth radio.
 		/// </summary>
 		/// <param name="Radio"></param>

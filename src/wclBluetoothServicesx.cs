@@ -74,6 +74,16 @@ namespace WCLX
 	public class wclBluetoothServicesxClass : IwclBluetoothServicesx, wclBluetoothServicesx
 	{
 		/// <summary>
+		/// Returns a number of the items in the list.
+		/// </summary>
+		/// <returns></returns>
+		[DispId(0x38)]
+		public extern virtual int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
 		/// Adds Bluetooth service to the list.
 		/// </summary>
 		/// <param name="Service"></param>
@@ -101,6 +111,14 @@ namespace WCLX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(204)]
 		public extern virtual void Delete([In] int Index);
+		/// <summary>
+		/// Returns Bluetooth service object from the list.
+		/// </summary>
+		/// <param name="Index"></param>
+		/// <returns></returns>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0)]
+		public extern virtual wclBluetoothServicex get_Services([In] int Index);
 	}//wclBluetoothServicesxClass
 
 }//namespace

@@ -92,6 +92,60 @@ namespace WCLX
 	public class wclBluetoothServicexClass : IwclBluetoothServicex, wclBluetoothServicex
 	{
 		/// <summary>
+		/// Returns True if Bluetooth service is inititalized and can accept new connections.
+		/// </summary>
+		[DispId(1)]
+		public extern virtual bool Initialized
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Returns number of the client streams connected to service.
+		/// </summary>
+		[DispId(2)]
+		public extern virtual int ConnectInstances
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Returns service type.
+		/// </summary>
+		[DispId(3)]
+		public extern virtual string ServiceType
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Returns service UUID.
+		/// </summary>
+		[DispId(4)]
+		public extern virtual string ServiceUUIDStr
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Returns service name.
+		/// </summary>
+		[DispId(5)]
+		public extern virtual string ServiceName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// wclBluetoothServicex interface
+		/// </summary>
+		[DispId(6)]
+		public extern virtual int wclBluetoothServicex
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
 		/// Assigns the properties of specified Bluetooth service.
 		/// </summary>
 		/// <param name="Service"></param>

@@ -73,6 +73,39 @@ namespace WCLX
 	public class wclBusinessInfoxClass : IwclBusinessInfox, wclBusinessInfox
 	{
 		/// <summary>
+		/// Company
+		/// </summary>
+		[DispId(1)]
+		public extern virtual string Company
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// TitleStr
+		/// </summary>
+		[DispId(2)]
+		public extern virtual string TitleStr
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Role
+		/// </summary>
+		[DispId(3)]
+		public extern virtual string Role
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
 		/// Clears the properties to default empty values.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -74,6 +74,15 @@ namespace WCLX
 	}//IwclClientx
 
 	/// <summary>
+	/// wclClientx ClassInterface
+	/// </summary>
+	[ComVisible(false), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface wclClientx: IwclClientx
+	{
+
+	}//wclClientx
+
+	/// <summary>
 	/// IwclClientxEvents Interface
 	/// </summary>
 	[Guid("D95553B1-65EA-4429-A6B3-58D9BE9F27E3")]
@@ -91,6 +100,51 @@ namespace WCLX
 	[Guid("713604D2-8F98-48AE-B134-D4AD277CE14C")]
 	public class wclClientxClass : IwclClientx, wclClientx, IwclClientxEvents_Event
 	{
+		/// <summary>
+		/// The Bluetooth address of the remote device.
+		/// </summary>
+		[DispId(1)]
+		public extern virtual string Address
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Specifies a state of connection.
+		/// </summary>
+		[DispId(3)]
+		public extern virtual wclConnectionStatex ConnectionStatus
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Specifies last occured error.
+		/// </summary>
+		[DispId(4)]
+		public extern virtual int LastError
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// The name of the remote device.
+		/// </summary>
+		[DispId(5)]
+		public extern virtual string ServerName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Specifies a client transport.
+		/// </summary>
+		[DispId(6)]
+		public extern virtual wclClientTransportx Transport
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 		/// <summary>
 		/// Closes a connection at the specified port.
 		/// </summary>

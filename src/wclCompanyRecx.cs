@@ -60,6 +60,28 @@ namespace WCLX
 	public class wclCompanyRecxClass : IwclCompanyRecx, wclCompanyRecx
 	{
 		/// <summary>
+		/// Name
+		/// </summary>
+		[DispId(1)]
+		public extern virtual string Name
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// PronName
+		/// </summary>
+		[DispId(2)]
+		public extern virtual string PronName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
 		/// Clears the properties to default empty values.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -117,6 +117,83 @@ namespace WCLX
 	public class wclDeliveryInfoxClass : IwclDeliveryInfox, wclDeliveryInfox
 	{
 		/// <summary>
+		/// PostalBox
+		/// </summary>
+		[DispId(1)]
+		public extern virtual string PostalBox
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// ExtraStreet
+		/// </summary>
+		[DispId(2)]
+		public extern virtual string ExtraStreet
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Street
+		/// </summary>
+		[DispId(3)]
+		public extern virtual string Street
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Locality
+		/// </summary>
+		[DispId(4)]
+		public extern virtual string Locality
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Region
+		/// </summary>
+		[DispId(5)]
+		public extern virtual string Region
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// PostCode
+		/// </summary>
+		[DispId(6)]
+		public extern virtual string PostCode
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Country
+		/// </summary>
+		[DispId(7)]
+		public extern virtual string Country
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
 		/// Clears the properties to default empty values.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -87,6 +87,15 @@ namespace WCLX
 	}//IwclDevInfoClientx
 
 	/// <summary>
+	/// wclDevInfoClientx ClassInterface
+	/// </summary>
+	[ComVisible(false), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface wclDevInfoClientx: IwclDevInfoClientx
+	{
+
+	}//wclDevInfoClientx
+
+	/// <summary>
 	/// IwclDevInfoClientxEvents Interface
 	/// </summary>
 	[Guid("2B9AC7E8-5B24-41F4-B24E-9BCCA734DC58")]
@@ -104,6 +113,60 @@ namespace WCLX
 	[ComSourceInterfaces("WCLX.IwclDevInfoClientxEvents\0\0")]
 	public class wclDevInfoClientxClass : IwclDevInfoClientx, wclDevInfoClientx, IwclDevInfoClientxEvents_Event
 	{
+		/// <summary>
+		/// Identification
+		/// </summary>
+		[DispId(1)]
+		public extern virtual wclIdentificationx Identification
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// SWVersion
+		/// </summary>
+		[DispId(2)]
+		public extern virtual string SWVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// HWVersion
+		/// </summary>
+		[DispId(3)]
+		public extern virtual string HWVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Manufacturer
+		/// </summary>
+		[DispId(4)]
+		public extern virtual string Manufacturer
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Model
+		/// </summary>
+		[DispId(5)]
+		public extern virtual string Model
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// OEMVersion
+		/// </summary>
+		[DispId(6)]
+		public extern virtual string OEMVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 		/// <summary>
 		/// Closes the connection.
 		/// </summary>

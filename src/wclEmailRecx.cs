@@ -60,6 +60,28 @@ namespace WCLX
 	public class wclEmailRecxClass : IwclEmailRecx, wclEmailRecx
 	{
 		/// <summary>
+		/// Value
+		/// </summary>
+		[DispId(1)]
+		public extern virtual string Value
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Type
+		/// </summary>
+		[DispId(2)]
+		public extern virtual wclEMailTypex Type
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
 		/// Clears the properties to default empty values.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]

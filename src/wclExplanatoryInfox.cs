@@ -104,6 +104,72 @@ namespace WCLX
 	public class wclExplanatoryInfoxClass : IwclExplanatoryInfox, wclExplanatoryInfox
 	{
 		/// <summary>
+		/// Device
+		/// </summary>
+		[DispId(1)]
+		public extern virtual string Device
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Department
+		/// </summary>
+		[DispId(2)]
+		public extern virtual string Department
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Office
+		/// </summary>
+		[DispId(3)]
+		public extern virtual string Office
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Profession
+		/// </summary>
+		[DispId(4)]
+		public extern virtual string Profession
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Label
+		/// </summary>
+		[DispId(5)]
+		public extern virtual string Label
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Birthday
+		/// </summary>
+		[DispId(6)]
+		public extern virtual DateTime Birthday
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
 		/// Clears the properties to default empty values.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -65,6 +65,15 @@ namespace WCLX
 	}//IwclFTPClientx
 
 	/// <summary>
+	/// wclFTPClientx ClassInterface
+	/// </summary>
+	[ComVisible(false), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface wclFTPClientx: IwclFTPClientx
+	{
+
+	}//wclFTPClientx
+
+	/// <summary>
 	/// IwclFTPClientxEvents Interface
 	/// </summary>
 	[Guid("BE038E5E-057C-4163-8132-12EFD0FBB49C")]

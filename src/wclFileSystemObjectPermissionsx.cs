@@ -7,7 +7,7 @@ namespace WCLX
 	/// IwclFileSystemObjectPermissionsx Interface
 	/// </summary>
 	[Guid("73CC8062-96B4-42B5-9DE7-2793B299BB0D")]
-	public interface IwclFileSystemObjectPermissionsx
+	public partial interface IwclFileSystemObjectPermissionsx
 	{
 		/// <summary>
 		/// Adds the permission.

@@ -8,7 +8,7 @@ namespace WCLX
 	/// IwclFileSystemObjectsx Interface
 	/// </summary>
 	[Guid("C3A50F49-CDD9-45C6-AA43-6C3B23F39589")]
-	public interface IwclFileSystemObjectsx
+	public partial interface IwclFileSystemObjectsx
 	{
 		/// <summary>
 		/// Returns a number of the items in the list.
@@ -74,6 +74,16 @@ namespace WCLX
 	public class wclFileSystemObjectsxClass : IwclFileSystemObjectsx, wclFileSystemObjectsx
 	{
 		/// <summary>
+		/// Returns a number of the items in the list.
+		/// </summary>
+		/// <returns></returns>
+		[DispId(0xE1)]
+		public extern virtual int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
 		/// Adds the specified file system object to the list.
 		/// </summary>
 		/// <param name="AObject"></param>
@@ -101,6 +111,14 @@ namespace WCLX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(204)]
 		public extern virtual void Delete([In] int Index);
+		/// <summary>
+		/// Returns file system object from the list.
+		/// </summary>
+		/// <param name="Index"></param>
+		/// <returns></returns>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0)]
+		public extern virtual wclFileSystemObjectx get_Items([In] int Index);
 
  	}//wclFileSystemObjectsxClass
 

@@ -8,7 +8,7 @@ namespace WCLX
 	/// IwclFileSystemObjectx Interface
 	/// </summary>
 	[Guid("95D6E301-E2AF-4238-A059-DDF954898FFE")]
-	public interface IwclFileSystemObjectx
+	public partial interface IwclFileSystemObjectx
 	{
 		/// <summary>
 		/// Returns True if file system object is a file.
@@ -158,6 +158,132 @@ namespace WCLX
 	[Guid("FE393A41-46CA-4AE6-812E-ECF3A687CD48")]
 	public class wclFileSystemObjectxClass : IwclFileSystemObjectx, wclFileSystemObjectx
 	{
+		/// <summary>
+		/// Returns True if file system object is a file.
+		/// </summary>
+		[DispId(0x77E1)]
+		public extern virtual bool IsFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Returns True if file system object is a folder.
+		/// </summary>
+		[DispId(0x77E2)]
+		public extern virtual bool IsFolder
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Creation date and time of the file system object in UTC format.
+		/// </summary>
+		[DispId(0x77E3)]
+		public extern virtual DateTime DateCreated
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Modification date and time of the file system object in UTC format.
+		/// </summary>
+		[DispId(0x77E4)]
+		public extern virtual DateTime DateModified
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Last access date and time of the file system object in UTC format.
+		/// </summary>
+		[DispId(0x77E5)]
+		public extern virtual DateTime DateAccessed
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// File system object attributes.
+		/// </summary>
+		[DispId(0x77E6)]
+		public extern virtual int Attributes
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Drive letter of the file system object.
+		/// </summary>
+		[DispId(0x77E7)]
+		public extern virtual string Drive
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Short path of the file system object.
+		/// </summary>
+		[DispId(0x78E9)]
+		public extern virtual string ShortPath
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Long path of the file system object.
+		/// </summary>
+		[DispId(0x78E8)]
+		public extern virtual string LongPath
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Short name of the file system object.
+		/// </summary>
+		[DispId(0x78EA)]
+		public extern virtual string ShortName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Long name of the file system object.
+		/// </summary>
+		[DispId(0x78EB)]
+		public extern virtual string LongName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Size of the file system object.
+		/// </summary>
+		[DispId(0x77EC)]
+		public extern virtual long Size
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Type of the file system object.
+		/// </summary>
+		[DispId(0x77ED)]
+		public extern virtual wclFileSystemObjectTypex ObjectType
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Available permissions of the object.
+		/// </summary>
+		[DispId(0x77EE)]
+		public extern virtual wclFileSystemObjectPermissionx Permissions
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 		/// <summary>
 		/// Assigns the specified file system object.
 		/// </summary>

@@ -7,7 +7,7 @@ namespace WCLX
 	/// IwclIdentificationx Interface
 	/// </summary>
 	[Guid("04D90D64-A33B-46A5-8994-901F77A24EB3")]
-	public interface IwclIdentificationx
+	public partial interface IwclIdentificationx
 	{
 		/// <summary>
 		/// MainName
@@ -78,6 +78,48 @@ namespace WCLX
 	[Guid("FC27A9DB-611C-4D9A-994F-9ECDEE1D6062")]
 	public class wclIdentificationxClass : IwclIdentificationx, wclIdentificationx
 	{
+		/// <summary>
+		/// MainName
+		/// </summary>
+		[DispId(1)]
+		public extern virtual wclNameRecx MainName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Nickname
+		/// </summary>
+		[DispId(2)]
+		public extern virtual string Nickname
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// UID
+		/// </summary>
+		[DispId(3)]
+		public extern virtual string UID
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// SortString
+		/// </summary>
+		[DispId(4)]
+		public extern virtual string SortString
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
 		/// <summary>
 		/// Clears the properties to default empty values.
 		/// </summary>

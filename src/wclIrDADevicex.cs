@@ -8,7 +8,7 @@ namespace WCLX
 	/// IwclIrDADevices Interface
 	/// </summary>
 	[Guid("1098C14E-1E22-42B8-896A-AA8FDB4F746C")]
-	public interface IwclIrDADevicesx
+	public partial interface IwclIrDADevicesx
 	{
 		/// <summary>
 		/// Returns a number of the items in the list.
@@ -59,7 +59,7 @@ namespace WCLX
 	/// IwclIrDADevicex Interface
 	/// </summary>
 	[Guid("E0BD266E-935F-47B7-9FB2-6ED493291D27")]
-	public interface IwclIrDADevicex
+	public partial interface IwclIrDADevicex
 	{
 		/// <summary>
 		/// Returns the Irmc's Client API which is used for this device.
@@ -159,6 +159,16 @@ namespace WCLX
 	public class wclIrDADevicesxClass : IwclIrDADevicesx, wclIrDADevicesx
 	{
 		/// <summary>
+		/// Returns a number of the items in the list.
+		/// </summary>
+		/// <returns></returns>
+		[DispId(0x38)]
+		public extern virtual int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
 		/// Adds IrDA Mobile device to the list.
 		/// </summary>
 		/// <param name="Device"></param>
@@ -186,6 +196,14 @@ namespace WCLX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(204)]
 		public extern virtual void Delete([In] int Index);
+		/// <summary>
+		/// Returns IrDA Mobile device from the list.
+		/// </summary>
+		/// <param name="Index"></param>
+		/// <returns></returns>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0)]
+		public extern virtual wclIrDADevicex get_Devices([In] int Index);
 	}//wclIrDADevicesxClass
 
 	/// <summary>
@@ -197,6 +215,69 @@ namespace WCLX
 	[ClassInterface(ClassInterfaceType.None)]
 	public class wclIrDADevicexClass : IwclIrDADevicex, wclIrDADevicex
 	{
+		/// <summary>
+		/// Returns the Irmc's Client API which is used for this device.
+		/// </summary>
+		[DispId(6)]
+		public extern virtual wclIrMCAPIx Api
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Returns the Service Name.
+		/// </summary>
+		[DispId(5)]
+		public extern virtual string ServiceName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Returns the Service UUID.
+		/// </summary>
+		[DispId(4)]
+		public extern virtual string ServiceUUIDStr
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Returns the icon data related to this device if it is applicable, return an empty buffer otherwise.
+		/// </summary>
+		[DispId(3)]
+		public extern virtual Array Icon
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Returns the vendor of device.
+		/// </summary>
+		[DispId(2)]
+		public extern virtual string Vendor
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Name of the device.
+		/// </summary>
+		[DispId(1)]
+		public extern virtual string Name
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Returns the service's browse time request.
+		/// </summary>
+		[DispId(7)]
+		public extern virtual int RequestBrowseTime
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 		/// <summary>
 		/// Assigns the specified client.
 		/// </summary>

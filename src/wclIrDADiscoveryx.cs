@@ -7,7 +7,7 @@ namespace WCLX
 	/// IwclIrDADiscoveryx Interface
 	/// </summary>
 	[Guid("81B1AAE3-F9E9-4073-814B-F1FA4E940DE6")]
-	public interface IwclIrDADiscoveryx
+	public partial interface IwclIrDADiscoveryx
 	{
 		/// <summary>
 		/// ServiceName
@@ -31,6 +31,15 @@ namespace WCLX
 	}//IwclIrDADiscoveryx
 
 	/// <summary>
+	/// wclIrDADiscoveryx ClassInterface
+	/// </summary>
+	[ComVisible(false), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface wclIrDADiscoveryx: IwclIrDADiscoveryx
+	{
+
+	}//wclIrDADiscoveryx
+
+	/// <summary>
 	/// IwclIrDADiscoveryxEvents Interface
 	/// </summary>
 	[Guid("18135D8F-DC67-4C8F-8F23-92A0051A4CB6")]
@@ -48,6 +57,15 @@ namespace WCLX
 	[ComSourceInterfaces("WCLX.IwclIrDADiscoveryxEvents\0\0")]
 	public class wclIrDADiscoveryxClass : IwclIrDADiscoveryx, wclIrDADiscoveryx, IwclIrDADiscoveryxEvents_Event
 	{
+		/// <summary>
+		/// ServiceName
+		/// </summary>
+		[DispId(1)]
+		public extern virtual string ServiceName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 		/// <summary>
 		/// Starts a DeviceDiscovery.
 		/// </summary>

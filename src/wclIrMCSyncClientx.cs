@@ -23,7 +23,7 @@ namespace WCLX
 	/// IwclIrMCSyncClientx Interface
 	/// </summary>
 	[Guid("E3B10698-D012-455F-A001-2B8705491F82")]
-	public interface IwclIrMCSyncClientx
+	public partial interface IwclIrMCSyncClientx
 	{
 		/// <summary>
 		/// RemoteVersion
@@ -170,6 +170,15 @@ namespace WCLX
 	}//IwclIrMCSyncClientx
 
 	/// <summary>
+	/// wclIrMCSyncClientx ClassInterface
+	/// </summary>
+	[ComVisible(false), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface wclIrMCSyncClientx: IwclIrMCSyncClientx
+	{
+
+	}//wclIrMCSyncClientx
+
+	/// <summary>
 	/// IwclIrMCSyncClientxEvents Interface
 	/// </summary>
 	[Guid("F12E9AA2-E299-4D74-B304-FE99F36E5D12")]
@@ -187,6 +196,125 @@ namespace WCLX
 	[ComSourceInterfaces("WCLX.IwclIrMCSyncClientxEvents\0\0")]
 	public class wclIrMCSyncClientxClass : IwclIrMCSyncClientx, wclIrMCSyncClientx, IwclIrMCSyncClientxEvents_Event
 	{
+		/// <summary>
+		/// RemoteVersion
+		/// </summary>
+		[DispId(1)]
+		public extern virtual string RemoteVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// RemoteObjectDatabase
+		/// </summary>
+		[DispId(2)]
+		public extern virtual string RemoteObjectDatabase
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// CapsCalendar
+		/// </summary>
+		[DispId(3)]
+		public extern virtual bool CapsCalendar
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// CapsContact
+		/// </summary>
+		[DispId(4)]
+		public extern virtual bool CapsContact
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// CapsPhoneBook
+		/// </summary>
+		[DispId(5)]
+		public extern virtual bool CapsPhoneBook
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// MaxOBEXPacketSize
+		/// </summary>
+		[DispId(6)]
+		public extern virtual int MaxOBEXPacketSize
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Manufacturer
+		/// </summary>
+		[DispId(7)]
+		public extern virtual string Manufacturer
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// ModelNumber
+		/// </summary>
+		[DispId(8)]
+		public extern virtual string ModelNumber
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// HardwareVersion
+		/// </summary>
+		[DispId(9)]
+		public extern virtual string HardwareVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// FirmwareVersion
+		/// </summary>
+		[DispId(10)]
+		public extern virtual string FirmwareVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// DeviceType
+		/// </summary>
+		[DispId(11)]
+		public extern virtual string DeviceType
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// Login
+		/// </summary>
+		[DispId(12)]
+		public extern virtual string Login
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		/// <summary>
+		/// ConnectionId
+		/// </summary>
+		[DispId(213)]
+		public extern virtual int ConnectionId
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
 		/// <summary>
 		/// Opens the specified device for further operation.
 		/// </summary>

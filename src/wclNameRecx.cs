@@ -7,7 +7,7 @@ namespace WCLX
 	/// IwclNameRecx Interface
 	/// </summary>
 	[Guid("C84B7F4A-7CE3-4D51-8D28-99B4C07A1EC7")]
-	public interface IwclNameRecx
+	public partial interface IwclNameRecx
 	{
 		/// <summary>
 		/// LastStr
@@ -92,6 +92,61 @@ namespace WCLX
 	[Guid("36FA8630-64A3-4C59-8D58-9B68599C79EB")]
 	public class wclNameRecxClass : IwclNameRecx, wclNameRecx
 	{
+		/// <summary>
+		/// LastStr
+		/// </summary>
+		[DispId(1)]
+		public extern virtual string LastStr
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// FirstStr
+		/// </summary>
+		[DispId(2)]
+		public extern virtual string FirstStr
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Middle
+		/// </summary>
+		[DispId(3)]
+		public extern virtual string Middle
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Prefix
+		/// </summary>
+		[DispId(4)]
+		public extern virtual string Prefix
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		/// <summary>
+		/// Suffix
+		/// </summary>
+		[DispId(5)]
+		public extern virtual string Suffix
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
 		/// <summary>
 		/// Clears the properies to default empty values.
 		/// </summary>

@@ -7,7 +7,7 @@ namespace WCLX
 	/// IwclOPPClientx Interface
 	/// </summary>
 	[Guid("08EABB16-32D7-4BD5-8305-11287F7609EA")]
-	public interface IwclOPPClientx
+	public partial interface IwclOPPClientx
 	{
 		/// <summary>
 		/// Terminates the current asynchronous operation.
@@ -32,6 +32,15 @@ namespace WCLX
 		[DispId(215)]
 		void Put([In, MarshalAs(UnmanagedType.BStr)] string ObjectName, [In] ref Array ObjectData);
 	}//IwclOPPClientx
+
+	/// <summary>
+	/// wclOPPClientx ClassInterface
+	/// </summary>
+	[ComVisible(false), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface wclOPPClientx: IwclOPPClientx
+	{
+
+	}//wclOPPClientx
 
 	/// <summary>
 	/// IwclOPPClientxEvents Interface

@@ -1,0 +1,11 @@
+namespace WCLX
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Must mirror Disconnect on the IwclDevInfoClientxEvents interface. Parameterless, raised when
+    /// the connection closes.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IwclDevInfoClientxEvents_DisconnectEventHandler();
+}
