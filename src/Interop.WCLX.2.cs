@@ -101,6 +101,11 @@ namespace WCLX {
         void Unload();
     }
     
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface wclAPIx : IwclAPIx {
+    }
+    
     /// <summary>
     /// Outgoing event interface. InterfaceType 2 makes it dispatch-only, so events are matched by
     /// DispId, not by method order. The DispIds must stay 201 to 203.
@@ -132,6 +137,39 @@ namespace WCLX {
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IwclAPIxEvents_OnUnloadedEventHandler();
+    
+    [System.Runtime.InteropServices.GuidAttribute("75967B21-5628-4AD9-B6D0-BA654051D4BC")]
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IwclAPIxEvents), typeof(IwclAPIxEvents_EventProvider))]
+    public interface IwclAPIxEvents_Event {
+        
+        event IwclAPIxEvents_OnChangedEventHandler OnChanged;
+        
+        event IwclAPIxEvents_OnLoadedEventHandler OnLoaded;
+        
+        event IwclAPIxEvents_OnUnloadedEventHandler OnUnloaded;
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.GuidAttribute("49647C88-9655-46F9-9897-517576CC7D77")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("WCLX.IwclAPIxEvents\0\0")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public class wclAPIxClass : IwclAPIx, wclAPIx, IwclAPIxEvents_Event {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void Load();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(202)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void Unload();
+        
+        public virtual extern event IwclAPIxEvents_OnChangedEventHandler OnChanged;
+        
+        public virtual extern event IwclAPIxEvents_OnLoadedEventHandler OnLoaded;
+        
+        public virtual extern event IwclAPIxEvents_OnUnloadedEventHandler OnUnloaded;
+    }
     
     /// <summary>
     /// Set of address types. Add, Contains and Remove all take one wclAddressTypex value, and Clear
@@ -187,6 +225,11 @@ namespace WCLX {
         void Open();
     }
     
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface wclAuthenticatorx : IwclAuthenticatorx {
+    }
+    
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
     [System.Runtime.InteropServices.GuidAttribute("FD5F9B2F-D5FE-49D4-AD6E-53746B2320FB")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
@@ -233,4 +276,38 @@ namespace WCLX {
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IwclAuthenticatorxEvents_CompleteEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] WCLX.wclBluetoothDevicex Device, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] WCLX.wclBluetoothRadiox Radio, [System.Runtime.InteropServices.InAttribute()] int Result);
+    
+    [System.Runtime.InteropServices.GuidAttribute("D4F368A9-4CBB-4EA6-B759-1A6150A72F89")]
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IwclAuthenticatorxEvents), typeof(IwclAuthenticatorxEvents_EventProvider))]
+    public interface IwclAuthenticatorxEvents_Event {
+        
+        event IwclAuthenticatorxEvents_CloseEventHandler Close;
+        
+        event IwclAuthenticatorxEvents_OpenEventHandler Open;
+        
+        event IwclAuthenticatorxEvents_PinRequestEventHandler PinRequest;
+        
+        event IwclAuthenticatorxEvents_CompleteEventHandler Complete;
+    }
+    
+    /// <summary>
+    /// The events Open and Close share their names with the methods Open and Close, and C# cannot
+    /// declare both on one class, so this class does not list IwclAuthenticatorxEvents_Event: cast
+    /// the object to IwclAuthenticatorxEvents_Event to reach its events.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.GuidAttribute("01BB9B11-FEC9-48C5-80FA-CCF25ADED94C")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("WCLX.IwclAuthenticatorxEvents\0\0")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public class wclAuthenticatorxClass : IwclAuthenticatorx, wclAuthenticatorx {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void Close();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(202)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void Open();
+    }
 }

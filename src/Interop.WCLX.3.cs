@@ -460,8 +460,13 @@ namespace WCLX
     }
     
     [System.Runtime.InteropServices.GuidAttribute("555A9953-601C-4368-9B2A-563371B07339")]
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IwclUSBMonitorxEvents), typeof(IwclUSBMonitorxEvents_EventProvider))]
     public interface IwclUSBMonitorxEvents_Event
     {
+        
+        event IwclUSBMonitorxEvents_PluggedEventHandler Plugged;
+        
+        event IwclUSBMonitorxEvents_UnpluggedEventHandler Unplugged;
     }
     
     /// <summary>
@@ -487,6 +492,10 @@ namespace WCLX
         [System.Runtime.InteropServices.DispIdAttribute(202)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Open();
+        
+        public virtual extern event IwclUSBMonitorxEvents_PluggedEventHandler Plugged;
+        
+        public virtual extern event IwclUSBMonitorxEvents_UnpluggedEventHandler Unplugged;
     }
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]

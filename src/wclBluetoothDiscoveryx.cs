@@ -78,8 +78,17 @@ namespace WCLX
 	/// IwclBluetoothDiscoveryxEvents Interface
 	/// </summary>
 	[Guid("72E1B13C-E2FF-42F1-902E-BD04E9F9B163")]
+	[ComEventInterface(typeof(IwclBluetoothDiscoveryxEvents), typeof(IwclBluetoothDiscoveryxEvents_EventProvider))]
 	public interface IwclBluetoothDiscoveryxEvents_Event
 	{
+		/// <summary>
+		/// Occurs when discovery starts.
+		/// </summary>
+		event IwclBluetoothDiscoveryxEvents_DiscoveryStartedEventHandler DiscoveryStarted;
+		/// <summary>
+		/// Occurs when discovery completes.
+		/// </summary>
+		event IwclBluetoothDiscoveryxEvents_DiscoveryCompleteEventHandler DiscoveryComplete;
 	}
 
 	/// <summary>
@@ -131,6 +140,14 @@ namespace WCLX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(206)]
 		public extern virtual wclBluetoothAPIx StringToBluetoothAPI([MarshalAs(UnmanagedType.BStr), In] string Str);
+		/// <summary>
+		/// Occurs when discovery starts.
+		/// </summary>
+		public extern virtual event IwclBluetoothDiscoveryxEvents_DiscoveryStartedEventHandler DiscoveryStarted;
+		/// <summary>
+		/// Occurs when discovery completes.
+		/// </summary>
+		public extern virtual event IwclBluetoothDiscoveryxEvents_DiscoveryCompleteEventHandler DiscoveryComplete;
 
 	}//wclBluetoothDiscoveryxClass
 

@@ -86,8 +86,21 @@ namespace WCLX
 	/// IwclClientxEvents Interface
 	/// </summary>
 	[Guid("D95553B1-65EA-4429-A6B3-58D9BE9F27E3")]
+	[ComEventInterface(typeof(IwclClientxEvents), typeof(IwclClientxEvents_EventProvider))]
 	public interface IwclClientxEvents_Event
 	{
+		/// <summary>
+		/// Occurs when a connection is established or fails.
+		/// </summary>
+		event IwclClientxEvents_ConnectEventHandler Connect;
+		/// <summary>
+		/// Occurs when the connection is closed.
+		/// </summary>
+		event IwclClientxEvents_DisconnectEventHandler Disconnect;
+		/// <summary>
+		/// Occurs when data arrives from the remote device.
+		/// </summary>
+		event IwclClientxEvents_DataEventHandler Data;
 	}
 
 	/// <summary>
@@ -164,6 +177,18 @@ namespace WCLX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(203)]
 		public extern virtual void Write([In] ref Array Data);
+		/// <summary>
+		/// Occurs when a connection is established or fails.
+		/// </summary>
+		public extern virtual event IwclClientxEvents_ConnectEventHandler Connect;
+		/// <summary>
+		/// Occurs when the connection is closed.
+		/// </summary>
+		public extern virtual event IwclClientxEvents_DisconnectEventHandler Disconnect;
+		/// <summary>
+		/// Occurs when data arrives from the remote device.
+		/// </summary>
+		public extern virtual event IwclClientxEvents_DataEventHandler Data;
 	}//wclClientxClass
 
 }//namespace

@@ -99,8 +99,29 @@ namespace WCLX
 	/// IwclDevInfoClientxEvents Interface
 	/// </summary>
 	[Guid("2B9AC7E8-5B24-41F4-B24E-9BCCA734DC58")]
+	[ComEventInterface(typeof(IwclDevInfoClientxEvents), typeof(IwclDevInfoClientxEvents_EventProvider))]
 	public interface IwclDevInfoClientxEvents_Event
 	{
+		/// <summary>
+		/// Occurs as an operation progresses.
+		/// </summary>
+		event IwclDevInfoClientxEvents_ProgressEventHandler Progress;
+		/// <summary>
+		/// Occurs when an operation starts.
+		/// </summary>
+		event IwclDevInfoClientxEvents_StartedEventHandler Started;
+		/// <summary>
+		/// Occurs when a connection is established or fails.
+		/// </summary>
+		event IwclDevInfoClientxEvents_ConnectEventHandler Connect;
+		/// <summary>
+		/// Occurs when the connection is closed.
+		/// </summary>
+		event IwclDevInfoClientxEvents_DisconnectEventHandler Disconnect;
+		/// <summary>
+		/// Occurs when a retrieved object has arrived.
+		/// </summary>
+		event IwclDevInfoClientxEvents_GetCompleteEventHandler GetComplete;
 	}
 
 	/// <summary>
@@ -191,6 +212,26 @@ namespace WCLX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(203)]
 		public extern virtual void Terminate();
+		/// <summary>
+		/// Occurs as an operation progresses.
+		/// </summary>
+		public extern virtual event IwclDevInfoClientxEvents_ProgressEventHandler Progress;
+		/// <summary>
+		/// Occurs when an operation starts.
+		/// </summary>
+		public extern virtual event IwclDevInfoClientxEvents_StartedEventHandler Started;
+		/// <summary>
+		/// Occurs when a connection is established or fails.
+		/// </summary>
+		public extern virtual event IwclDevInfoClientxEvents_ConnectEventHandler Connect;
+		/// <summary>
+		/// Occurs when the connection is closed.
+		/// </summary>
+		public extern virtual event IwclDevInfoClientxEvents_DisconnectEventHandler Disconnect;
+		/// <summary>
+		/// Occurs when a retrieved object has arrived.
+		/// </summary>
+		public extern virtual event IwclDevInfoClientxEvents_GetCompleteEventHandler GetComplete;
 
 	}//wclDevInfoClientxClass
 

@@ -77,8 +77,37 @@ namespace WCLX
 	/// IwclFTPClientxEvents Interface
 	/// </summary>
 	[Guid("BE038E5E-057C-4163-8132-12EFD0FBB49C")]
+	[ComEventInterface(typeof(IwclFTPClientxEvents), typeof(IwclFTPClientxEvents_EventProvider))]
 	public interface IwclFTPClientxEvents_Event
 	{
+		/// <summary>
+		/// Occurs when an operation completes.
+		/// </summary>
+		event IwclFTPClientxEvents_CompleteEventHandler Complete;
+		/// <summary>
+		/// Occurs as an operation progresses.
+		/// </summary>
+		event IwclFTPClientxEvents_ProgressEventHandler Progress;
+		/// <summary>
+		/// Occurs when an operation starts.
+		/// </summary>
+		event IwclFTPClientxEvents_StartedEventHandler Started;
+		/// <summary>
+		/// Occurs when a connection is established or fails.
+		/// </summary>
+		event IwclFTPClientxEvents_ConnectEventHandler Connect;
+		/// <summary>
+		/// Occurs when the connection is closed.
+		/// </summary>
+		event IwclFTPClientxEvents_DisconnectEventHandler Disconnect;
+		/// <summary>
+		/// Occurs when the listing of objects on the remote device completes.
+		/// </summary>
+		event IwclFTPClientxEvents_DirCompleteEventHandler DirComplete;
+		/// <summary>
+		/// Occurs when a retrieved object has arrived.
+		/// </summary>
+		event IwclFTPClientxEvents_GetCompleteEventHandler GetComplete;
 	}
 
 	/// <summary>
@@ -152,6 +181,34 @@ namespace WCLX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(209)]
 		public extern virtual void SetPath([In, MarshalAs(UnmanagedType.BStr)] string ObjectName);
+		/// <summary>
+		/// Occurs when an operation completes.
+		/// </summary>
+		public extern virtual event IwclFTPClientxEvents_CompleteEventHandler Complete;
+		/// <summary>
+		/// Occurs as an operation progresses.
+		/// </summary>
+		public extern virtual event IwclFTPClientxEvents_ProgressEventHandler Progress;
+		/// <summary>
+		/// Occurs when an operation starts.
+		/// </summary>
+		public extern virtual event IwclFTPClientxEvents_StartedEventHandler Started;
+		/// <summary>
+		/// Occurs when a connection is established or fails.
+		/// </summary>
+		public extern virtual event IwclFTPClientxEvents_ConnectEventHandler Connect;
+		/// <summary>
+		/// Occurs when the connection is closed.
+		/// </summary>
+		public extern virtual event IwclFTPClientxEvents_DisconnectEventHandler Disconnect;
+		/// <summary>
+		/// Occurs when the listing of objects on the remote device completes.
+		/// </summary>
+		public extern virtual event IwclFTPClientxEvents_DirCompleteEventHandler DirComplete;
+		/// <summary>
+		/// Occurs when a retrieved object has arrived.
+		/// </summary>
+		public extern virtual event IwclFTPClientxEvents_GetCompleteEventHandler GetComplete;
 	}//wclFTPClientxClass
 
 }//namespace

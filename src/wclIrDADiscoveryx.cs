@@ -43,8 +43,17 @@ namespace WCLX
 	/// IwclIrDADiscoveryxEvents Interface
 	/// </summary>
 	[Guid("18135D8F-DC67-4C8F-8F23-92A0051A4CB6")]
+	[ComEventInterface(typeof(IwclIrDADiscoveryxEvents), typeof(IwclIrDADiscoveryxEvents_EventProvider))]
 	public interface IwclIrDADiscoveryxEvents_Event
 	{
+		/// <summary>
+		/// Occurs when discovery starts.
+		/// </summary>
+		event IwclIrDADiscoveryxEvents_DiscoveryStartedEventHandler DiscoveryStarted;
+		/// <summary>
+		/// Occurs when discovery completes.
+		/// </summary>
+		event IwclIrDADiscoveryxEvents_DiscoveryCompleteEventHandler DiscoveryComplete;
 	}
 
 	/// <summary>
@@ -78,6 +87,14 @@ namespace WCLX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(202)]
 		public extern virtual void Terminate();
+		/// <summary>
+		/// Occurs when discovery starts.
+		/// </summary>
+		public extern virtual event IwclIrDADiscoveryxEvents_DiscoveryStartedEventHandler DiscoveryStarted;
+		/// <summary>
+		/// Occurs when discovery completes.
+		/// </summary>
+		public extern virtual event IwclIrDADiscoveryxEvents_DiscoveryCompleteEventHandler DiscoveryComplete;
 
  	}//wclIrDADiscoveryxClass
 

@@ -182,8 +182,33 @@ namespace WCLX
 	/// IwclIrMCSyncClientxEvents Interface
 	/// </summary>
 	[Guid("F12E9AA2-E299-4D74-B304-FE99F36E5D12")]
+	[ComEventInterface(typeof(IwclIrMCSyncClientxEvents), typeof(IwclIrMCSyncClientxEvents_EventProvider))]
 	public interface IwclIrMCSyncClientxEvents_Event
 	{
+		/// <summary>
+		/// Occurs when a retrieved object has arrived.
+		/// </summary>
+		event IwclIrMCSyncClientxEvents_GetCompleteEventHandler GetComplete;
+		/// <summary>
+		/// Occurs when an operation completes.
+		/// </summary>
+		event IwclIrMCSyncClientxEvents_CompleteEventHandler Complete;
+		/// <summary>
+		/// Occurs as an operation progresses.
+		/// </summary>
+		event IwclIrMCSyncClientxEvents_ProgressEventHandler Progress;
+		/// <summary>
+		/// Occurs when an operation starts.
+		/// </summary>
+		event IwclIrMCSyncClientxEvents_StartedEventHandler Started;
+		/// <summary>
+		/// Occurs when a connection is established or fails.
+		/// </summary>
+		event IwclIrMCSyncClientxEvents_ConnectEventHandler Connect;
+		/// <summary>
+		/// Occurs when the connection is closed.
+		/// </summary>
+		event IwclIrMCSyncClientxEvents_DisconnectEventHandler Disconnect;
 	}
 
 	/// <summary>
@@ -348,6 +373,30 @@ namespace WCLX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(214)]
 		public extern virtual void Close();
+		/// <summary>
+		/// Occurs when a retrieved object has arrived.
+		/// </summary>
+		public extern virtual event IwclIrMCSyncClientxEvents_GetCompleteEventHandler GetComplete;
+		/// <summary>
+		/// Occurs when an operation completes.
+		/// </summary>
+		public extern virtual event IwclIrMCSyncClientxEvents_CompleteEventHandler Complete;
+		/// <summary>
+		/// Occurs as an operation progresses.
+		/// </summary>
+		public extern virtual event IwclIrMCSyncClientxEvents_ProgressEventHandler Progress;
+		/// <summary>
+		/// Occurs when an operation starts.
+		/// </summary>
+		public extern virtual event IwclIrMCSyncClientxEvents_StartedEventHandler Started;
+		/// <summary>
+		/// Occurs when a connection is established or fails.
+		/// </summary>
+		public extern virtual event IwclIrMCSyncClientxEvents_ConnectEventHandler Connect;
+		/// <summary>
+		/// Occurs when the connection is closed.
+		/// </summary>
+		public extern virtual event IwclIrMCSyncClientxEvents_DisconnectEventHandler Disconnect;
 	}//wclIrMCSyncClientxClass
 
 }//namespace

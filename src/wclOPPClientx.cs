@@ -46,8 +46,29 @@ namespace WCLX
 	/// IwclOPPClientxEvents Interface
 	/// </summary>
 	[Guid("1842911F-2A0E-4DB7-B5D9-55F730448742")]
+	[ComEventInterface(typeof(IwclOPPClientxEvents), typeof(IwclOPPClientxEvents_EventProvider))]
 	public interface IwclOPPClientxEvents_Event
 	{
+		/// <summary>
+		/// Occurs when an operation completes.
+		/// </summary>
+		event IwclOPPClientxEvents_CompleteEventHandler Complete;
+		/// <summary>
+		/// Occurs as an operation progresses.
+		/// </summary>
+		event IwclOPPClientxEvents_ProgressEventHandler Progress;
+		/// <summary>
+		/// Occurs when an operation starts.
+		/// </summary>
+		event IwclOPPClientxEvents_StartedEventHandler Started;
+		/// <summary>
+		/// Occurs when a connection is established or fails.
+		/// </summary>
+		event IwclOPPClientxEvents_ConnectEventHandler Connect;
+		/// <summary>
+		/// Occurs when the connection is closed.
+		/// </summary>
+		event IwclOPPClientxEvents_DisconnectEventHandler Disconnect;
 	}
 
 	/// <summary>
@@ -86,6 +107,26 @@ namespace WCLX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(215)]
 		public extern virtual void Put([In, MarshalAs(UnmanagedType.BStr)] string ObjectName, [In] ref Array ObjectData);
+		/// <summary>
+		/// Occurs when an operation completes.
+		/// </summary>
+		public extern virtual event IwclOPPClientxEvents_CompleteEventHandler Complete;
+		/// <summary>
+		/// Occurs as an operation progresses.
+		/// </summary>
+		public extern virtual event IwclOPPClientxEvents_ProgressEventHandler Progress;
+		/// <summary>
+		/// Occurs when an operation starts.
+		/// </summary>
+		public extern virtual event IwclOPPClientxEvents_StartedEventHandler Started;
+		/// <summary>
+		/// Occurs when a connection is established or fails.
+		/// </summary>
+		public extern virtual event IwclOPPClientxEvents_ConnectEventHandler Connect;
+		/// <summary>
+		/// Occurs when the connection is closed.
+		/// </summary>
+		public extern virtual event IwclOPPClientxEvents_DisconnectEventHandler Disconnect;
 	}//wclOPPClientxClass
 
 }//namespace
