@@ -140,8 +140,43 @@ namespace WCLX
     }
     
     [System.Runtime.InteropServices.GuidAttribute("F0B157A3-0A7E-44D8-B028-DDD43FF2973D")]
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IwclProximitySenderxEvents), typeof(IwclProximitySenderxEvents_EventProvider))]
     public interface IwclProximitySenderxEvents_Event
     {
+        
+        event IwclProximitySenderxEvents_AcceptDeviceEventHandler AcceptDevice;
+        
+        event IwclProximitySenderxEvents_ConnectedEventHandler Connected;
+        
+        event IwclProximitySenderxEvents_ConnectingEventHandler Connecting;
+        
+        event IwclProximitySenderxEvents_DevicesAcceptedEventHandler DevicesAccepted;
+        
+        event IwclProximitySenderxEvents_DisconnectedEventHandler Disconnected;
+        
+        event IwclProximitySenderxEvents_DiscoveryCompleteEventHandler DiscoveryComplete;
+        
+        event IwclProximitySenderxEvents_DiscoveryStartedEventHandler DiscoveryStarted;
+        
+        event IwclProximitySenderxEvents_FileSendCompleteEventHandler FileSendComplete;
+        
+        event IwclProximitySenderxEvents_FileSendStartEventHandler FileSendStart;
+        
+        event IwclProximitySenderxEvents_FilesSendCompleteEventHandler FilesSendComplete;
+        
+        event IwclProximitySenderxEvents_FilesSendStartEventHandler FilesSendStart;
+        
+        event IwclProximitySenderxEvents_GetFileEventHandler GetFile;
+        
+        event IwclProximitySenderxEvents_SleepDoneEventHandler SleepDone;
+        
+        event IwclProximitySenderxEvents_SleepStartedEventHandler SleepStarted;
+        
+        event IwclProximitySenderxEvents_StartedEventHandler Started;
+        
+        event IwclProximitySenderxEvents_StoppedEventHandler Stopped;
+        
+        event IwclProximitySenderxEvents_ProgressEventHandler Progress;
     }
     
     /// <summary>
@@ -164,6 +199,40 @@ namespace WCLX
         [System.Runtime.InteropServices.DispIdAttribute(202)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Stop();
+        
+        public virtual extern event IwclProximitySenderxEvents_AcceptDeviceEventHandler AcceptDevice;
+        
+        public virtual extern event IwclProximitySenderxEvents_ConnectedEventHandler Connected;
+        
+        public virtual extern event IwclProximitySenderxEvents_ConnectingEventHandler Connecting;
+        
+        public virtual extern event IwclProximitySenderxEvents_DevicesAcceptedEventHandler DevicesAccepted;
+        
+        public virtual extern event IwclProximitySenderxEvents_DisconnectedEventHandler Disconnected;
+        
+        public virtual extern event IwclProximitySenderxEvents_DiscoveryCompleteEventHandler DiscoveryComplete;
+        
+        public virtual extern event IwclProximitySenderxEvents_DiscoveryStartedEventHandler DiscoveryStarted;
+        
+        public virtual extern event IwclProximitySenderxEvents_FileSendCompleteEventHandler FileSendComplete;
+        
+        public virtual extern event IwclProximitySenderxEvents_FileSendStartEventHandler FileSendStart;
+        
+        public virtual extern event IwclProximitySenderxEvents_FilesSendCompleteEventHandler FilesSendComplete;
+        
+        public virtual extern event IwclProximitySenderxEvents_FilesSendStartEventHandler FilesSendStart;
+        
+        public virtual extern event IwclProximitySenderxEvents_GetFileEventHandler GetFile;
+        
+        public virtual extern event IwclProximitySenderxEvents_SleepDoneEventHandler SleepDone;
+        
+        public virtual extern event IwclProximitySenderxEvents_SleepStartedEventHandler SleepStarted;
+        
+        public virtual extern event IwclProximitySenderxEvents_StartedEventHandler Started;
+        
+        public virtual extern event IwclProximitySenderxEvents_StoppedEventHandler Stopped;
+        
+        public virtual extern event IwclProximitySenderxEvents_ProgressEventHandler Progress;
     }
 
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]

@@ -166,7 +166,41 @@ namespace WCLX.Tests {
         }
 
         [Fact]
-        public void PinThatTheHandlerSetsIsThePinTheComponentReadsBack() {
+        public void ProximitySenderEventsReachTheirHandlers() {
+            IwclProximitySenderxEvents_AcceptDeviceEventHandler accept = (wclBluetoothDevicex d, ref bool a) => Got("AcceptDevice", d, a);
+            IwclProximitySenderxEvents_ConnectedEventHandler connected = (d, r) => Got("Connected", d, r);
+            IwclProximitySenderxEvents_ConnectingEventHandler connecting = d => Got("Connecting", d);
+            IwclProximitySenderxEvents_DevicesAcceptedEventHandler accepted = d => Got("DevicesAccepted", d);
+            IwclProximitySenderxEvents_DisconnectedEventHandler disconnected = d => Got("Disconnected", d);
+            IwclProximitySenderxEvents_DiscoveryCompleteEventHandler complete = d => Got("DiscoveryComplete", d);
+            IwclProximitySenderxEvents_DiscoveryStartedEventHandler discovery = () => Got("DiscoveryStarted");
+            IwclProximitySenderxEvents_FileSendCompleteEventHandler fileDone = (d, f, r) => Got("FileSendComplete", d, f, r);
+            IwclProximitySenderxEvents_FileSendStartEventHandler fileStart = (d, f) => Got("FileSendStart", d, f);
+            IwclProximitySenderxEvents_FilesSendCompleteEventHandler filesDone = d => Got("FilesSendComplete", d);
+            IwclProximitySenderxEvents_FilesSendStartEventHandler filesStart = d => Got("FilesSendStart", d);
+            IwclProximitySenderxEvents_GetFileEventHandler getFile = (ref string f, ref bool m) => Got("GetFile", f, m);
+            IwclProximitySenderxEvents_SleepDoneEventHandler sleepDone = () => Got("SleepDone");
+            IwclProximitySenderxEvents_SleepStartedEventHandler sleepStarted = () => Got("SleepStarted");
+            IwclProximitySenderxEvents_StartedEventHandler started = () => Got("Started");
+            IwclProximitySenderxEvents_StoppedEventHandler stopped = () => Got("Stopped");
+            IwclProximitySenderxEvents_ProgressEventHandler progress = (d, f, p, s) => Got("Progress", d, f, p, s);
+            bool a = true, more = false;
+            string file = "card.vcf";
+            Relays<IwclProximitySenderxEvents_Event, IwclProximitySenderxEvents>(
+                e => { e.AcceptDevice += accept; e.Connected += connected; e.Connecting += connecting; e.DevicesAccepted += accepted; e.Disconnected += disconnected; e.DiscoveryComplete += complete; e.DiscoveryStarted += discovery; e.FileSendComplete += fileDone; e.FileSendStart += fileStart; e.FilesSendComplete += filesDone; e.FilesSendStart += filesStart; e.GetFile += getFile; e.SleepDone += sleepDone; e.SleepStarted += sleepStarted; e.Started += started; e.Stopped += stopped; e.Progress += progress; },
+                e => { e.AcceptDevice -= accept; e.Connected -= connected; e.Connecting -= connecting; e.DevicesAccepted -= accepted; e.Disconnected -= disconnected; e.DiscoveryComplete -= complete; e.DiscoveryStarted -= discovery; e.FileSendComplete -= fileDone; e.FileSendStart -= fileStart; e.FilesSendComplete -= filesDone; e.FilesSendStart -= filesStart; e.GetFile -= getFile; e.SleepDone -= sleepDone; e.SleepStarted -= sleepStarted; e.Started -= started; e.Stopped -= stopped; e.Progress -= progress; },
+                new Action<IwclProximitySenderxEvents>[] { e => e.Started(), e => e.DiscoveryStarted(), e => e.DiscoveryComplete(null), e => e.AcceptDevice(null, ref a), e => e.DevicesAccepted(null),
+                    e => e.Connecting(null), e => e.Connected(null, 1), e => e.FilesSendStart(null), e => e.GetFile(ref file, ref more), e => e.FileSendStart(null, "card.vcf"),
+                    e => e.Progress(null, "card.vcf", 2, 3), e => e.FileSendComplete(null, "card.vcf", 4), e => e.FilesSendComplete(null), e => e.Disconnected(null),
+                    e => e.SleepStarted(), e => e.SleepDone(), e => e.Stopped() },
+                new object[] { "Started" }, new object[] { "DiscoveryStarted" }, new object[] { "DiscoveryComplete", null }, new object[] { "AcceptDevice", null, true }, new object[] { "DevicesAccepted", null },
+                new object[] { "Connecting", null }, new object[] { "Connected", null, 1 }, new object[] { "FilesSendStart", null }, new object[] { "GetFile", "card.vcf", false }, new object[] { "FileSendStart", null, "card.vcf" },
+                new object[] { "Progress", null, "card.vcf", 2, 3 }, new object[] { "FileSendComplete", null, "card.vcf", 4 }, new object[] { "FilesSendComplete", null }, new object[] { "Disconnected", null },
+                new object[] { "SleepStarted" }, new object[] { "SleepDone" }, new object[] { "Stopped" });
+        }
+
+        [Fact]
+        public void ValuesThatHandlersSetAreWhatTheComponentReadsBack() {
             IwclAuthenticatorxEvents_Event events = m_Com.Events<IwclAuthenticatorxEvents_Event>();
             events.PinRequest += (wclBluetoothDevicex d, wclBluetoothRadiox r, ref string pin) => pin = "1234";
             // A sink advised for another event leaves the PIN as it finds it.
@@ -174,6 +208,17 @@ namespace WCLX.Tests {
             string read = "0000";
             m_Com.Raise<IwclAuthenticatorxEvents>(e => e.PinRequest(null, null, ref read));
             Assert.Equal("1234", read);
+
+            IwclProximitySenderxEvents_Event sender = m_Com.Events<IwclProximitySenderxEvents_Event>();
+            sender.AcceptDevice += (wclBluetoothDevicex d, ref bool accept) => accept = false;
+            sender.GetFile += (ref string fileName, ref bool more) => { fileName = "next.vcf"; more = true; };
+            bool accepted = true, follows = false;
+            string file = "";
+            m_Com.Raise<IwclProximitySenderxEvents>(e => e.AcceptDevice(null, ref accepted));
+            m_Com.Raise<IwclProximitySenderxEvents>(e => e.GetFile(ref file, ref follows));
+            Assert.False(accepted);
+            Assert.Equal("next.vcf", file);
+            Assert.True(follows);
         }
 
         [Fact]

@@ -1,0 +1,7 @@
+namespace WCLX
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void IwclProximitySenderxEvents_ConnectingEventHandler([MarshalAs(UnmanagedType.Interface), In] wclBluetoothDevicex Device);
+}
