@@ -126,9 +126,10 @@ namespace WCLX
 		/// Available permissions of the object.
 		/// </summary>
 		[DispId(0x77EE)]
-		wclFileSystemObjectPermissionx Permissions
+		wclFileSystemObjectPermissionsx Permissions
 		{
-			// Permissions returns a single wclFileSystemObjectPermissionx value.
+			// Permissions returns the set of the object's permissions; its Contains tells whether
+			// the set holds a given one.
 			get;
 		}
 
@@ -279,7 +280,7 @@ namespace WCLX
 		/// Available permissions of the object.
 		/// </summary>
 		[DispId(0x77EE)]
-		public extern virtual wclFileSystemObjectPermissionx Permissions
+		public extern virtual wclFileSystemObjectPermissionsx Permissions
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
