@@ -35,21 +35,21 @@ namespace WCLX {
         /// The field is tested and then called without being copied to a local, so clearing the
         /// delegate from another thread between the two steps could make the call fail.
         /// </summary>
-        public void Progress(int a, int b) {
+        public void Progress(int position, int size) {
             if ((this.m_ProgressDelegate != null)) {
-                this.m_ProgressDelegate(a, b);
+                this.m_ProgressDelegate(position, size);
             }
         }
         
-        public void Started(WCLX.wclOBEXOperationx a) {
+        public void Started(WCLX.wclOBEXOperationx operation) {
             if ((this.m_StartedDelegate != null)) {
-                this.m_StartedDelegate(a);
+                this.m_StartedDelegate(operation);
             }
         }
         
-        public void Connect(int a) {
+        public void Connect(int result) {
             if ((this.m_ConnectDelegate != null)) {
-                this.m_ConnectDelegate(a);
+                this.m_ConnectDelegate(result);
             }
         }
         
@@ -63,9 +63,9 @@ namespace WCLX {
         /// Passes the completion result code and the three strings through unchanged. Null strings
         /// are handed on as they are, so handlers must allow for them.
         /// </summary>
-        public void GetComplete(int a, string b, string c, string d) {
+        public void GetComplete(int result, string str1, string str2, string str3) {
             if ((this.m_GetCompleteDelegate != null)) {
-                this.m_GetCompleteDelegate(a, b, c, d);
+                this.m_GetCompleteDelegate(result, str1, str2, str3);
             }
         }
         

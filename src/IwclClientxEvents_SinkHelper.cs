@@ -24,11 +24,11 @@ namespace WCLX
         /// </summary>
         public int m_dwCookie;
 
-        public void Connect(int a)
+        public void Connect(int result)
         {
             if (m_ConnectDelegate != null)
             {
-                m_ConnectDelegate(a);
+                m_ConnectDelegate(result);
                 return;
             }
         }
@@ -45,11 +45,11 @@ namespace WCLX
         /// <summary>
         /// The received array goes to the handler as given, even when it is empty or null.
         /// </summary>
-        public void Data(Array a)
+        public void Data(Array data)
         {
             if (m_DataDelegate != null)
             {
-                m_DataDelegate(a);
+                m_DataDelegate(data);
                 return;
             }
         }

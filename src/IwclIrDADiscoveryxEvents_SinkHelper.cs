@@ -35,11 +35,11 @@ namespace WCLX
         }
 
 
-        public void DiscoveryComplete(wclIrDADevicesx a)
+        public void DiscoveryComplete(wclIrDADevicesx devices)
         {
             if (m_DiscoveryCompleteDelegate != null)
             {
-                m_DiscoveryCompleteDelegate(a);
+                m_DiscoveryCompleteDelegate(devices);
                 return;
             }
         }

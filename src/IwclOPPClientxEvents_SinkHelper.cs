@@ -31,11 +31,11 @@ namespace WCLX
         /// <summary>
         /// Both arguments go to the handler unchanged; no result code is checked here.
         /// </summary>
-        public void Complete(int a, wclOBEXOperationx b)
+        public void Complete(int result, wclOBEXOperationx operation)
         {
             if (m_CompleteDelegate != null)
             {
-                m_CompleteDelegate(a, b);
+                m_CompleteDelegate(result, operation);
                 return;
             }
         }
@@ -43,11 +43,11 @@ namespace WCLX
         /// <summary>
         /// Both progress values go through as given, with no check of their range or order.
         /// </summary>
-        public void Progress(int a, int b)
+        public void Progress(int position, int size)
         {
             if (m_ProgressDelegate != null)
             {
-                m_ProgressDelegate(a, b);
+                m_ProgressDelegate(position, size);
                 return;
             }
         }
@@ -56,21 +56,21 @@ namespace WCLX
         /// <summary>
         /// The operation object goes to the handler as received, even if it is null.
         /// </summary>
-        public void Started(wclOBEXOperationx a)
+        public void Started(wclOBEXOperationx operation)
         {
             if (m_StartedDelegate != null)
             {
-                m_StartedDelegate(a);
+                m_StartedDelegate(operation);
                 return;
             }
         }
 
 
-        public void Connect(int a)
+        public void Connect(int result)
         {
             if (m_ConnectDelegate != null)
             {
-                m_ConnectDelegate(a);
+                m_ConnectDelegate(result);
                 return;
             }
         }
