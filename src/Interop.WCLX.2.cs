@@ -36,25 +36,25 @@ namespace WCLX {
         /// delegate from another thread between the two steps could make the call fail.
         /// </summary>
         public void Progress(int position, int size) {
-            if ((this.m_ProgressDelegate != null)) {
+            if (this.m_ProgressDelegate != null) {
                 this.m_ProgressDelegate(position, size);
             }
         }
         
         public void Started(WCLX.wclOBEXOperationx operation) {
-            if ((this.m_StartedDelegate != null)) {
+            if (this.m_StartedDelegate != null) {
                 this.m_StartedDelegate(operation);
             }
         }
         
         public void Connect(int result) {
-            if ((this.m_ConnectDelegate != null)) {
+            if (this.m_ConnectDelegate != null) {
                 this.m_ConnectDelegate(result);
             }
         }
         
         public void Disconnect() {
-            if ((this.m_DisconnectDelegate != null)) {
+            if (this.m_DisconnectDelegate != null) {
                 this.m_DisconnectDelegate();
             }
         }
@@ -64,7 +64,7 @@ namespace WCLX {
         /// are handed on as they are, so handlers must allow for them.
         /// </summary>
         public void GetComplete(int result, string str1, string str2, string str3) {
-            if ((this.m_GetCompleteDelegate != null)) {
+            if (this.m_GetCompleteDelegate != null) {
                 this.m_GetCompleteDelegate(result, str1, str2, str3);
             }
         }
@@ -87,7 +87,7 @@ namespace WCLX {
     /// Dispatch interface that loads and unloads the native component. Load has to succeed before
     /// the component's other objects can be used.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("8A6435FA-1351-468C-911A-B1A593A97442")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclAPIx {
@@ -107,12 +107,12 @@ namespace WCLX {
     }
     
     /// <summary>
-    /// Outgoing event interface. InterfaceType 2 makes it dispatch-only, so events are matched by
-    /// DispId, not by method order. The DispIds must stay 201 to 203.
+    /// Outgoing event interface. InterfaceIsIDispatch makes it dispatch-only, so events are matched
+    /// by DispId, not by method order. The DispIds must stay 201 to 203.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("11618BE3-BCBD-4B51-BF22-46B152B5EFD4")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclAPIxEvents {
         
@@ -149,7 +149,7 @@ namespace WCLX {
         event IwclAPIxEvents_OnUnloadedEventHandler OnUnloaded;
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("49647C88-9655-46F9-9897-517576CC7D77")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("WCLX.IwclAPIxEvents\0\0")]
@@ -175,7 +175,7 @@ namespace WCLX {
     /// Set of address types. Add, Contains and Remove all take one wclAddressTypex value, and Clear
     /// empties the set.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("C734F547-C87F-4A45-B689-C68F894C742B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclAddressAttributesx {
@@ -197,7 +197,7 @@ namespace WCLX {
         void Remove([System.Runtime.InteropServices.InAttribute()] WCLX.wclAddressTypex AddressType);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("4D2DCF91-F7B9-4E5F-9F26-42DF857B7623")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclAddressRecx {
@@ -211,7 +211,7 @@ namespace WCLX {
         void Clear();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("BE05AAC7-43FF-4972-ACF4-CA8A106E432A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclAuthenticatorx {
@@ -230,9 +230,9 @@ namespace WCLX {
     public interface wclAuthenticatorx : IwclAuthenticatorx {
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("FD5F9B2F-D5FE-49D4-AD6E-53746B2320FB")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclAuthenticatorxEvents {
         
@@ -295,7 +295,7 @@ namespace WCLX {
     /// declare both on one class, so this class does not list IwclAuthenticatorxEvents_Event: cast
     /// the object to IwclAuthenticatorxEvents_Event to reach its events.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("01BB9B11-FEC9-48C5-80FA-CCF25ADED94C")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("WCLX.IwclAuthenticatorxEvents\0\0")]

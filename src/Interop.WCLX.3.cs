@@ -10,11 +10,11 @@ namespace WCLX
     }
     
     /// <summary>
-    /// TypeLibType value 2 marks the coclass as creatable. ComImport means the runtime builds the
-    /// object through COM from the Guid, so every member must stay an extern InternalCall with no
-    /// managed body.
+    /// TypeLibType FCanCreate marks the coclass as creatable. ComImport means the runtime builds
+    /// the object through COM from the Guid, so every member must stay an extern InternalCall with
+    /// no managed body.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("BBE544F4-841D-4667-B9F7-FD40A5274E41")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -49,7 +49,7 @@ namespace WCLX
     {
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("DB7F9F42-E0CF-4FB6-8E4C-B1A692229B62")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -184,7 +184,7 @@ namespace WCLX
     /// with a double null. The runtime connects the IwclProximitySenderxEvents_Event events through
     /// it, so the text must match the event interface name exactly.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("366B9B29-E9D4-400A-B809-D0849506BC51")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("WCLX.IwclProximitySenderxEvents\0\0")]
@@ -235,7 +235,7 @@ namespace WCLX
         public virtual extern event IwclProximitySenderxEvents_ProgressEventHandler Progress;
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("7997A9BB-51CA-4F92-8EF5-EF74FEBBF0A0")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclSerialPortMonitorx
@@ -252,9 +252,9 @@ namespace WCLX
     {
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("B795DDF2-F1DA-4976-B978-86A1E16A84B1")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclSerialPortMonitorxEvents
     {
@@ -270,7 +270,7 @@ namespace WCLX
     /// including the namespace and the trailing double null, or event subscription fails at run
     /// time.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("68EC7282-B4DE-47A3-B7D5-BC93F2C32703")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("WCLX.IwclSerialPortMonitorxEvents\0\0")]
@@ -289,7 +289,7 @@ namespace WCLX
         public virtual extern wclSerialPortsx EnumSerialPorts();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("33413248-EE8E-4029-893A-D641FF587596")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclSerialPortsx
@@ -331,7 +331,7 @@ namespace WCLX
     }
     
     [System.Runtime.InteropServices.GuidAttribute("A515BE0D-ECAE-4E16-854A-7250BE894F44")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class wclSerialPortsxClass : IwclSerialPortsx, wclSerialPortsx
@@ -380,7 +380,7 @@ namespace WCLX
         public virtual extern wclSerialPortx get_SerialPorts([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)] int Index);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("9BC35066-29AA-4A15-A237-64BA675A77C6")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclSerialPortx
@@ -396,7 +396,7 @@ namespace WCLX
     {
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("5C5E5970-E31C-4654-AF09-52A6E392F5D8")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -423,7 +423,7 @@ namespace WCLX
         sb2 = 2,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("ECD63612-4B82-47DE-8E91-30978278DA9F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclTelecomInfox
@@ -439,7 +439,7 @@ namespace WCLX
     {
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("6272A0AF-0567-4DDB-A015-157CE69CBA07")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -455,7 +455,7 @@ namespace WCLX
         public virtual extern void Clear();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("CE7FC81E-3348-455E-B9AE-AB1BCDC92158")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclTransportsx
@@ -472,7 +472,7 @@ namespace WCLX
     {
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("CDB4FA52-6FE3-4A3B-A55A-E879EDF9EC99")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -508,7 +508,7 @@ namespace WCLX
         trWiFi = 4,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("059E5564-A47F-48FD-9F6C-31796109C1A7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclUSBMonitorx
@@ -542,7 +542,7 @@ namespace WCLX
     /// USB events reach managed handlers through IwclUSBMonitorxEvents, which is named in the
     /// string below with a double-null terminator.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("4DB0E051-1876-4C94-B7B3-8C0283DD6BF5")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("WCLX.IwclUSBMonitorxEvents\0\0")]
@@ -567,7 +567,7 @@ namespace WCLX
         public virtual extern event IwclUSBMonitorxEvents_UnpluggedEventHandler Unplugged;
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("5C07B2D4-7D60-45EE-9B44-CB03C9E57BF3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclvCardsx
@@ -615,7 +615,7 @@ namespace WCLX
     {
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("40F9E96F-E7B6-4942-A534-63E80D4366A9")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -664,7 +664,7 @@ namespace WCLX
         public virtual extern wclvCardx get_Cards([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I4)] int Index);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("FEDF28C3-0756-4322-8B2A-E7B18CFFEFDD")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IwclvCardx
@@ -692,7 +692,7 @@ namespace WCLX
     {
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("F327E1C9-D5FF-4A67-A6FD-323C192F7CCC")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -8,7 +8,7 @@ namespace WCLX
     /// Dispatch-only events of the Bluetooth discovery; DiscoveryStarted is 0xc9 and DiscoveryComplete
     /// is 0xca.
     /// </summary>
-    [ComImport, TypeLibType(0x1000), Guid("52CD61F0-3926-47E6-95EE-3D4607882655"), InterfaceType(2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("52CD61F0-3926-47E6-95EE-3D4607882655"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IwclBluetoothDiscoveryxEvents
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -7,7 +7,7 @@ namespace WCLX
     /// <summary>
     /// Dispatch-only events of the data client; Connect, Disconnect and Data are 0xc9 to 0xcb.
     /// </summary>
-    [ComImport, TypeLibType(0x1000), Guid("5FBD8B4C-881A-42D3-AFC9-A42F9D672142"), InterfaceType(2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("5FBD8B4C-881A-42D3-AFC9-A42F9D672142"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IwclClientxEvents
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

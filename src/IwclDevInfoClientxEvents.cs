@@ -7,7 +7,7 @@ namespace WCLX
     /// <summary>
     /// Dispatch-only events of the device-info client; DispIds 0xc9 to 0xcd.
     /// </summary>
-    [ComImport, TypeLibType(0x1000), Guid("5E309C3E-A9CD-4CFF-B6DB-AA4665B54C1F"), InterfaceType(2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("5E309C3E-A9CD-4CFF-B6DB-AA4665B54C1F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IwclDevInfoClientxEvents
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

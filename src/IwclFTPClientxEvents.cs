@@ -5,10 +5,10 @@ namespace WCLX
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Source interface the native component raises events through; InterfaceType(2) makes it
+    /// Source interface the native component raises events through; InterfaceIsIDispatch makes it
     /// dispatch-only, so events are matched by DispId, not by member order or name.
     /// </summary>
-    [ComImport, TypeLibType(0x1000), Guid("0E85CE13-53BC-43D9-826F-8191A669A7E6"), InterfaceType(2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("0E85CE13-53BC-43D9-826F-8191A669A7E6"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IwclFTPClientxEvents
     {
         /// <summary>

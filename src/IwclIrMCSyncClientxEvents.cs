@@ -8,7 +8,7 @@ namespace WCLX
     /// Same events as the FTP client, but with different DispIds; GetComplete here is 0xc9, so
     /// these tables cannot be swapped.
     /// </summary>
-    [Guid("9FFDA7FA-A2F0-48FC-A536-C82287AEF572"), TypeLibType(0x1000), InterfaceType(2), ComImport]
+    [Guid("9FFDA7FA-A2F0-48FC-A536-C82287AEF572"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface IwclIrMCSyncClientxEvents
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -8,7 +8,7 @@ namespace WCLX
     /// OPP events; the same names as the FTP client carry the same DispIds 0xc9 to 0xcd, yet this
     /// remains a separate interface.
     /// </summary>
-    [ComImport, Guid("FDB46744-0167-46CB-A5AA-2E2E018363E8"), InterfaceType(2), TypeLibType(0x1000)]
+    [ComImport, Guid("FDB46744-0167-46CB-A5AA-2E2E018363E8"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IwclOPPClientxEvents
     {
         /// <summary>

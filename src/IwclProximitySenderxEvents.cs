@@ -8,7 +8,7 @@ namespace WCLX
     /// Dispatch-only events for the proximity sender; DispIds 0xc9 to 0xd9 must stay contiguous
     /// with the type library.
     /// </summary>
-    [ComImport, Guid("8B432FF8-BC0D-43F6-A65D-7B4C49B7BC90"), TypeLibType(0x1000), InterfaceType(2)]
+    [ComImport, Guid("8B432FF8-BC0D-43F6-A65D-7B4C49B7BC90"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IwclProximitySenderxEvents
     {
         /// <summary>

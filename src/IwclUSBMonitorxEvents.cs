@@ -7,7 +7,7 @@ namespace WCLX
     /// <summary>
     /// Dispatch-only events of the USB monitor; Plugged is 0xc9 and Unplugged is 0xca.
     /// </summary>
-    [ComImport, TypeLibType(0x1000), Guid("B71250F2-28A9-4277-A731-577678A3B066"), InterfaceType(2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("B71250F2-28A9-4277-A731-577678A3B066"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IwclUSBMonitorxEvents
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
